@@ -17,10 +17,10 @@ public class MVButton {
 		// Created only on first call; later calls reuse the same object.
 		if (this.buttonObj == null) {
 			this.buttonObj = new GameObject();
+			this.buttonObj.AddComponent<Button>().onClick.AddListener(() => this.MVButtonTouchedCallback_handledebug?.Invoke(this.currentCampaign));
 		}
 		this.buttonObj.transform.parent = panel;
 		this.buttonObj.AddComponent<RectTransform>();
-		this.buttonObj.AddComponent<Button>();
 		this.buttonObj.AddComponent<Image>();
 		// Set after parenting, so pos is relative to panel.
 		this.buttonObj.transform.localPosition = pos;
@@ -34,7 +34,7 @@ public class MVButton {
 
 	private GameObject buttonObj;
 
-	private string currentCampaign;
+	public string currentCampaign;
 
 	private IntPtr currentNativeAdInstance;
 }
