@@ -18,10 +18,10 @@ public class MVButton {
 		if (this.buttonObj == null) {
 			this.buttonObj = new GameObject();
 			this.buttonObj.AddComponent<Button>().onClick.AddListener(() => this.MVButtonTouchedCallback_handledebug?.Invoke(this.currentCampaign));
+			this.buttonObj.AddComponent<RectTransform>();
+			this.buttonObj.AddComponent<Image>();
 		}
 		this.buttonObj.transform.parent = panel;
-		this.buttonObj.AddComponent<RectTransform>();
-		this.buttonObj.AddComponent<Image>();
 		// Set after parenting, so pos is relative to panel.
 		this.buttonObj.transform.localPosition = pos;
 		this.buttonObj.GetComponent<RectTransform>().sizeDelta = size;
