@@ -9,7 +9,7 @@ public class MVButton {
 	/// </summary>
 	public MVButton.MVButtonTouchedCallback Touched {
 		set {
-			this.MVButtonTouchedCallback_handledebug = value;
+			this.touchedCallback = value;
 		}
 	}
 
@@ -17,7 +17,7 @@ public class MVButton {
 		// Created only on first call; later calls reuse the same object.
 		if (this.buttonObj == null) {
 			this.buttonObj = new GameObject();
-			this.buttonObj.AddComponent<Button>().onClick.AddListener(() => this.MVButtonTouchedCallback_handledebug?.Invoke(this.currentCampaign));
+			this.buttonObj.AddComponent<Button>().onClick.AddListener(() => this.touchedCallback?.Invoke(this.currentCampaign));
 			this.buttonObj.AddComponent<RectTransform>();
 			this.buttonObj.AddComponent<Image>();
 		}
@@ -30,7 +30,7 @@ public class MVButton {
 
 	public delegate void MVButtonTouchedCallback(string campaign);
 
-	private MVButton.MVButtonTouchedCallback MVButtonTouchedCallback_handledebug;
+	private MVButton.MVButtonTouchedCallback touchedCallback;
 
 	private GameObject buttonObj;
 
